@@ -3,11 +3,19 @@ using System.Windows.Forms;
 using System.Threading;
 using System.Drawing;
 using ZedGraph;
+using MathNet.Numerics.Random;
 
 namespace StockMarketGame
 {
     public partial class frmMain : Form
     {
+        //delegates for the UI* methods to marshal calls back to the UI thread
+        delegate int UIGetNumPointsDelegate ();
+        delegate int UIGetSpeedDelegate ();
+        delegate int UIGetVolatilityDelegate ();
+        delegate void UIUpdateAccountBalanceDelegate ();
+        delegate void UIUpdateChartDelegate ();
+
         bool bKeepRunning;
         private Thread threadGenerateData;
 
@@ -572,7 +580,7 @@ namespace StockMarketGame
             }
 
             //add stock to chart
-            pane.AddCurve ("S&P 500 Futures", prices, Color.Red, SymbolType.Empty);
+            pane.AddCurve ("S&P 500 Futures", prices, Color.Red, SymbolType.None);
             zedGraphControl.AxisChange ();
         }
 
