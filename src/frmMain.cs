@@ -420,8 +420,8 @@ namespace StockMarketGame
 
                 //winning %
                 int total = wins + losses + scratches;
-                // With no closed trades this is skipped, which avoids dividing by zero and leaves
-                // the label showing the 00% set on Start.
+                // With no closed trades, as after Start or Reset, the label shows 00% and nothing is
+                // divided by zero.
                 if (total > 0)
                 {
                     // Evens count toward the total, so they lower the percentage. For example, 3
@@ -429,6 +429,10 @@ namespace StockMarketGame
                     // "{0:00}" shows as "33".
                     double winPct = Convert.ToDouble (100 * wins) / total;
                     lblWinPct.Text = String.Format ("{0:00}", winPct) + "%";
+                }
+                else
+                {
+                    lblWinPct.Text = String.Format ("{0:00}", 0) + "%";
                 }
 
                 //can't trade with a negative account balance -- margin call
@@ -464,28 +468,26 @@ namespace StockMarketGame
             }
             else
             {
-                //need to map each index to to SPEED! selected index -- value position in empty combobox
-
-                int index = comboSpeed.SelectedIndex;
+                //map the chosen text to its speed, since the demo box holds only Medium at index 0
                 int tickSpeed;
 
-                switch (index)
+                switch (comboSpeed.Text)
                 {
-                    case 0:
+                    case "Slow":
                         // These values are sleep times in milliseconds between ticks. A lower
                         // value means faster ticks.
                         tickSpeed = 1000;
                         break;
-                    case 1:
+                    case "Medium":
                         tickSpeed = 500;
                         break;
-                    case 2:
+                    case "Fast":
                         tickSpeed = 300;
                         break;
-                    case 3:
+                    case "Very fast":
                         tickSpeed = 100;
                         break;
-                    // An unexpected index falls back to 500 ms.
+                    // An unexpected choice falls back to 500 ms.
                     default:
                         tickSpeed = 500;
                         break;
@@ -622,10 +624,11 @@ namespace StockMarketGame
 
             while (bKeepRunning)
             {
-                // The balance is refreshed before the chart adds a new price, so each tick's
-                // balance and P/L use the price from the previous tick.
-                UIUpdateAccountBalance ();
+                // The chart adds the new price before the balance is refreshed, so each tick's
+                // price, balance and P/L use that price, and a reset by a margin call or the demo
+                // limit adds no point to the chart.
                 UIUpdateChart ();
+                UIUpdateAccountBalance ();
                 // The sleep is read again on every pass, so a change to the speed box takes effect
                 // on the next tick.
                 System.Threading.Thread.Sleep (UIGetSpeed ());
