@@ -181,7 +181,8 @@ namespace StockMarketGame
 
             // Simulate runs on its own thread and reaches the controls only through the UI*
             // methods, which marshal back to the UI thread with Invoke. Stop only clears
-            // bKeepRunning, so the loop ends after its current sleep.
+            // bKeepRunning, so the loop ends after its current sleep, and a loop whose thread
+            // a Restart has replaced ends then too.
             threadGenerateData = new Thread (new ThreadStart (Simulate));
             threadGenerateData.Start ();
 
@@ -622,7 +623,7 @@ namespace StockMarketGame
             // be false if a close request arrives first.
             bKeepRunning = true;
 
-            while (bKeepRunning)
+            while (bKeepRunning && threadGenerateData == Thread.CurrentThread)
             {
                 // The chart adds the new price before the balance is refreshed, so each tick's
                 // price, balance and P/L use that price, and a reset by a margin call or the demo

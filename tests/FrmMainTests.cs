@@ -91,6 +91,12 @@ namespace StockMarketGame.Tests
             Assert.Equal ("The market is closed", Text ("lblStatus"));
             Assert.Equal ("Restart", Button ("btnRestart").Text);
             Assert.False (Button ("btnBuy").Enabled);
+
+            // A Restart during the old ticker's sleep leaves only the new ticker running.
+            Thread old = (Thread) Field ("threadGenerateData").GetValue (form);
+            Click ("btnRestart");
+            Pump (1000);
+            Assert.False (old.IsAlive);
         }
 
         [Fact]
