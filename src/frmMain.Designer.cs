@@ -34,14 +34,14 @@ namespace StockMarketGame
             this.lblShortAt = new System.Windows.Forms.Label ();
             this.lblCoverAt = new System.Windows.Forms.Label ();
             this.lblCurrentPrice = new System.Windows.Forms.Label ();
-            this.lblCurrentPrice1 = new System.Windows.Forms.Label ();
+            this.lblPrice = new System.Windows.Forms.Label ();
             this.lblPositionChange = new System.Windows.Forms.Label ();
             this.lblAccountBalance = new System.Windows.Forms.Label ();
             this.lblWins = new System.Windows.Forms.Label ();
             this.lblLosses = new System.Windows.Forms.Label ();
             this.lblScratches = new System.Windows.Forms.Label ();
             this.btnResetAccount = new System.Windows.Forms.Button ();
-            this.label1 = new System.Windows.Forms.Label ();
+            this.lblBalance = new System.Windows.Forms.Label ();
             this.lblVolatility = new System.Windows.Forms.Label ();
             this.comboVolatility = new System.Windows.Forms.ComboBox ();
             this.lblShortTrades = new System.Windows.Forms.Label ();
@@ -62,7 +62,7 @@ namespace StockMarketGame
             this.picBoxLogo = new System.Windows.Forms.PictureBox ();
             this.lblStatus = new System.Windows.Forms.Label ();
             this.lblCommissions = new System.Windows.Forms.Label ();
-            this.label2 = new System.Windows.Forms.Label ();
+            this.lblPL = new System.Windows.Forms.Label ();
             this.lblProfitLoss = new System.Windows.Forms.Label ();
             ((System.ComponentModel.ISupportInitialize) (this.picBoxLogo)).BeginInit ();
             this.SuspendLayout ();
@@ -243,15 +243,15 @@ namespace StockMarketGame
             this.lblCurrentPrice.TabIndex = 23;
             this.lblCurrentPrice.Text = "$0";
             // 
-            // lblCurrentPrice1
+            // lblPrice
             // 
-            this.lblCurrentPrice1.AutoSize = true;
-            this.lblCurrentPrice1.Font = new System.Drawing.Font ("Microsoft Sans Serif", 15.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte) (0)));
-            this.lblCurrentPrice1.Location = new System.Drawing.Point (973, 310);
-            this.lblCurrentPrice1.Name = "lblCurrentPrice1";
-            this.lblCurrentPrice1.Size = new System.Drawing.Size (61, 25);
-            this.lblCurrentPrice1.TabIndex = 24;
-            this.lblCurrentPrice1.Text = "Price";
+            this.lblPrice.AutoSize = true;
+            this.lblPrice.Font = new System.Drawing.Font ("Microsoft Sans Serif", 15.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte) (0)));
+            this.lblPrice.Location = new System.Drawing.Point (973, 310);
+            this.lblPrice.Name = "lblPrice";
+            this.lblPrice.Size = new System.Drawing.Size (61, 25);
+            this.lblPrice.TabIndex = 24;
+            this.lblPrice.Text = "Price";
             // 
             // lblPositionChange
             // 
@@ -314,15 +314,15 @@ namespace StockMarketGame
             this.btnResetAccount.UseVisualStyleBackColor = true;
             this.btnResetAccount.Click += new System.EventHandler (this.btnResetAccount_Click);
             // 
-            // label1
+            // lblBalance
             // 
-            this.label1.AutoSize = true;
-            this.label1.Font = new System.Drawing.Font ("Microsoft Sans Serif", 15.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte) (0)));
-            this.label1.Location = new System.Drawing.Point (973, 384);
-            this.label1.Name = "label1";
-            this.label1.Size = new System.Drawing.Size (90, 25);
-            this.label1.TabIndex = 26;
-            this.label1.Text = "Balance";
+            this.lblBalance.AutoSize = true;
+            this.lblBalance.Font = new System.Drawing.Font ("Microsoft Sans Serif", 15.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte) (0)));
+            this.lblBalance.Location = new System.Drawing.Point (973, 384);
+            this.lblBalance.Name = "lblBalance";
+            this.lblBalance.Size = new System.Drawing.Size (90, 25);
+            this.lblBalance.TabIndex = 26;
+            this.lblBalance.Text = "Balance";
             // 
             // lblVolatility
             // 
@@ -521,15 +521,15 @@ namespace StockMarketGame
             this.lblCommissions.TabIndex = 46;
             this.lblCommissions.Text = "Total Commissions/Fees: $0";
             // 
-            // label2
+            // lblPL
             // 
-            this.label2.AutoSize = true;
-            this.label2.Font = new System.Drawing.Font ("Microsoft Sans Serif", 15.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte) (0)));
-            this.label2.Location = new System.Drawing.Point (1087, 384);
-            this.label2.Name = "label2";
-            this.label2.Size = new System.Drawing.Size (62, 25);
-            this.label2.TabIndex = 47;
-            this.label2.Text = "P/L $";
+            this.lblPL.AutoSize = true;
+            this.lblPL.Font = new System.Drawing.Font ("Microsoft Sans Serif", 15.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte) (0)));
+            this.lblPL.Location = new System.Drawing.Point (1087, 384);
+            this.lblPL.Name = "lblPL";
+            this.lblPL.Size = new System.Drawing.Size (62, 25);
+            this.lblPL.TabIndex = 47;
+            this.lblPL.Text = "P/L $";
             // 
             // lblProfitLoss
             // 
@@ -547,7 +547,7 @@ namespace StockMarketGame
             this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
             this.ClientSize = new System.Drawing.Size (1229, 748);
             this.Controls.Add (this.lblProfitLoss);
-            this.Controls.Add (this.label2);
+            this.Controls.Add (this.lblPL);
             this.Controls.Add (this.lblCommissions);
             this.Controls.Add (this.lblStatus);
             this.Controls.Add (this.picBoxLogo);
@@ -568,11 +568,11 @@ namespace StockMarketGame
             this.Controls.Add (this.lblShortTrades);
             this.Controls.Add (this.comboVolatility);
             this.Controls.Add (this.lblVolatility);
-            this.Controls.Add (this.label1);
+            this.Controls.Add (this.lblBalance);
             this.Controls.Add (this.btnResetAccount);
             this.Controls.Add (this.lblPositionChange);
             this.Controls.Add (this.lblScratches);
-            this.Controls.Add (this.lblCurrentPrice1);
+            this.Controls.Add (this.lblPrice);
             this.Controls.Add (this.lblLosses);
             this.Controls.Add (this.lblCurrentPrice);
             this.Controls.Add (this.lblWins);
@@ -622,14 +622,14 @@ namespace StockMarketGame
         private System.Windows.Forms.Label lblShortAt;
         private System.Windows.Forms.Label lblCoverAt;
         private System.Windows.Forms.Label lblCurrentPrice;
-        private System.Windows.Forms.Label lblCurrentPrice1;
+        private System.Windows.Forms.Label lblPrice;
         private System.Windows.Forms.Label lblPositionChange;
         private System.Windows.Forms.Label lblAccountBalance;
         private System.Windows.Forms.Label lblWins;
         private System.Windows.Forms.Label lblLosses;
         private System.Windows.Forms.Label lblScratches;
         private System.Windows.Forms.Button btnResetAccount;
-        private System.Windows.Forms.Label label1;
+        private System.Windows.Forms.Label lblBalance;
         private System.Windows.Forms.Label lblVolatility;
         private System.Windows.Forms.ComboBox comboVolatility;
         private System.Windows.Forms.Label lblShortTrades;
@@ -650,7 +650,7 @@ namespace StockMarketGame
         private System.Windows.Forms.PictureBox picBoxLogo;
         private System.Windows.Forms.Label lblStatus;
         private System.Windows.Forms.Label lblCommissions;
-        private System.Windows.Forms.Label label2;
+        private System.Windows.Forms.Label lblPL;
         private System.Windows.Forms.Label lblProfitLoss;
     }
 }
