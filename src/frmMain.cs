@@ -336,8 +336,7 @@ namespace StockMarketGame
                 }
 
                 //current price
-                int currentPrice = GetLastPrice ();
-                lblCurrentPrice.Text = currentPrice.ToString ();
+                lblCurrentPrice.Text = GetLastPrice ().ToString ();
 
                 //closing price statistics
                 lblWins.Text = "Total Wins: " + wins.ToString ();
@@ -442,7 +441,7 @@ namespace StockMarketGame
                     MessageBox.Show ("Your balance is less than 0. Simulation is stopped. All data will be reset", "You got a margin call");
                     // This sleep runs on the UI thread, so the window is unresponsive for that
                     // second.
-                    System.Threading.Thread.Sleep (1000);
+                    Thread.Sleep (1000);
                     // Data is reset before Stop is clicked. PerformClick runs the Stop handler on
                     // this UI thread, which ends the worker loop after its sleep.
                     ResetData ();
@@ -451,7 +450,7 @@ namespace StockMarketGame
                 else if (demo && (total >= DEMO_MAX_TRADES))
                 {
                     MessageBox.Show ("You have reached the maximum number of trades allowed in this demo version. All data will be reset", "Trade expiration");
-                    System.Threading.Thread.Sleep (1000);
+                    Thread.Sleep (1000);
                     ResetData ();
                     btnStop.PerformClick ();
                 }
@@ -509,10 +508,9 @@ namespace StockMarketGame
             else
             {
                 //need to map each index to value position in empty combobox
-                int index = comboVolatility.SelectedIndex;
                 int volatility;
 
-                switch (index)
+                switch (comboVolatility.SelectedIndex)
                 {
                     case 0:
                         // Volatility is the largest price step per tick. The default matches the
@@ -632,7 +630,7 @@ namespace StockMarketGame
                 UIUpdateAccountBalance ();
                 // The sleep is read again on every pass, so a change to the speed box takes effect
                 // on the next tick.
-                System.Threading.Thread.Sleep (UIGetSpeed ());
+                Thread.Sleep (UIGetSpeed ());
             }
         }
 
@@ -685,7 +683,7 @@ namespace StockMarketGame
 
                 //profit as $ (to display)
                 sumLongWin += profit;
-                lblStatus.Text = "You sold 1 contract at " + sellPrice.ToString () + " for profit of $" + (profit);
+                lblStatus.Text = "You sold 1 contract at " + sellPrice.ToString () + " for profit of $" + profit;
             }
             else if (sellPrice == buyPrice)
             {
@@ -706,7 +704,7 @@ namespace StockMarketGame
 
                 //loss as $ (to display)
                 sumLongLoss += loss;
-                lblStatus.Text = "You sold 1 contract at " + sellPrice.ToString () + " for a loss of -$" + (loss);
+                lblStatus.Text = "You sold 1 contract at " + sellPrice.ToString () + " for a loss of -$" + loss;
             }
 
             //reset buy/sell buttons
@@ -768,7 +766,7 @@ namespace StockMarketGame
 
                 //profit as $ (to display)
                 sumShortWin += profit;
-                lblStatus.Text = "You covered 1 contract at " + coverPrice.ToString () + " for profit of $" + (profit);
+                lblStatus.Text = "You covered 1 contract at " + coverPrice.ToString () + " for profit of $" + profit;
             }
             else if (coverPrice == shortPrice)
             {
@@ -791,7 +789,7 @@ namespace StockMarketGame
 
                 //loss as $ (to display)
                 sumShortLoss += loss;
-                lblStatus.Text = "You covered 1 contract at " + coverPrice.ToString () + " for a loss of -$" + (loss);
+                lblStatus.Text = "You covered 1 contract at " + coverPrice.ToString () + " for a loss of -$" + loss;
             }
 
             //$1 loss in commissions/fees for trade
